@@ -7,7 +7,7 @@ namespace root_cluster.Impl
 	[global::EiffelSoftware.Runtime.CA.RT_INTERFACE_TYPE_ATTRIBUTE(typeof(global::root_cluster.HOLA_MUNDO))]
 	[global::EiffelSoftware.Runtime.CA.EIFFEL_CONSUMABLE_ATTRIBUTE(false)]
 	[global::EiffelSoftware.Runtime.CA.EIFFEL_NAME_ATTRIBUTE("HOLA_MUNDO")]
-	public partial class HOLA_MUNDO : EiffelSoftware.Library.Base.Kernel.Any, global::root_cluster.HOLA_MUNDO
+	public partial class HOLA_MUNDO : EiffelSoftware.Library.Base.Kernel.Impl.Any, global::root_cluster.HOLA_MUNDO
 	{
 		/// <summary>
 		/// Default constructor for `HOLA_MUNDO'
