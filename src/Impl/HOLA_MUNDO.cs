@@ -262,9 +262,8 @@ namespace root_cluster.Impl
 			// with a space and then a newline.
 			global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 greeting = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
 			greeting.MakeFromCil("HOLA MUNDO! \n");
-			// The cast to Any matches the parameter type of Print. The target is Current itself,
-			// so the text is printed through this object.
-			target.Print(((global::EiffelSoftware.Library.Base.Kernel.Any)greeting));
+			// The target is Current itself, so the text is printed through this object.
+			target.Print(greeting);
 			// Restores the flag saved above as the last step, so the print call runs entirely
 			// between the save and the restore.
 			global::EiffelSoftware.Runtime.ISE_RUNTIME.restore_supplier_precondition(Result);
@@ -276,9 +275,7 @@ namespace root_cluster.Impl
 		/// <returns>A reference to the metadata representation of the generating type of current object </returns>
 		public virtual global::EiffelSoftware.Library.Base.Kernel.Dotnet.TypeReference GeneratingType()
 		{
-			// The cast repeats the declared return type of generating_type and changes nothing at
-			// runtime.
-			return (EiffelSoftware.Library.Base.Kernel.Dotnet.TypeReference)this.generating_type();
+			return this.generating_type();
 		}
 
 		/// <summary>
@@ -394,7 +391,7 @@ namespace root_cluster.Impl
 		{
 			// This is the same shallow MemberwiseClone as standard_twin, but the result is
 			// returned as object.
-			return ((HOLA_MUNDO)this.MemberwiseClone());
+			return this.MemberwiseClone();
 		}
 
 		public void ____copy(object a0)
@@ -430,9 +427,9 @@ namespace root_cluster.Impl
 		}
 
 		public override string ToString() {
-			// The text comes from Out on the Any interface and is converted with ToCil. ToString
-			// and out therefore give the same text.
-			return ((global::EiffelSoftware.Library.Base.Kernel.Any)this).Out().ToCil();
+			// The text comes from Out and is converted with ToCil. ToString and out therefore give
+			// the same text.
+			return this.Out().ToCil();
 		}
 		#endregion
 
@@ -451,7 +448,7 @@ namespace root_cluster.Impl
 			// The test is keyed on the handle of the interface type, not on Current.GetType(). The
 			// inherited invariant runs only when is_invariant_checked_for returns false.
 			if (!global::EiffelSoftware.Runtime.ISE_RUNTIME.is_invariant_checked_for(typeof(global::root_cluster.HOLA_MUNDO).TypeHandle)) {
-				global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n29d6e55e21649ed2316d0459(((object)Current));
+				global::EiffelSoftware.Library.Base.Kernel.Impl.Any.__n29d6e55e21649ed2316d0459(Current);
 			}
 		}
 		#endregion
