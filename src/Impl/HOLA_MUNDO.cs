@@ -257,13 +257,12 @@ namespace root_cluster.Impl
 			// than the interface type. The returned flag is handed back to the restore call at the
 			// end of this routine.
 			bool Result = global::EiffelSoftware.Runtime.ISE_RUNTIME.save_supplier_precondition(Current.GetType());
-			global::root_cluster.HOLA_MUNDO target = Current;
 			// The greeting is a new String_8 built from a CIL string literal. The literal ends
 			// with a space and then a newline.
 			global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 greeting = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
 			greeting.MakeFromCil("HOLA MUNDO! \n");
-			// The target is Current itself, so the text is printed through this object.
-			target.Print(greeting);
+			// The text is printed through Current itself.
+			Current.Print(greeting);
 			// Restores the flag saved above as the last step, so the print call runs entirely
 			// between the save and the restore.
 			global::EiffelSoftware.Runtime.ISE_RUNTIME.restore_supplier_precondition(Result);
@@ -396,29 +395,26 @@ namespace root_cluster.Impl
 
 		public void ____copy(object a0)
 		{
-			// Viewing this through the Any interface sends the call to Copy, which casts a0 to
-			// HOLA_MUNDO before copy runs. A0 of another type therefore throws there.
-			global::EiffelSoftware.Library.Base.Kernel.Any Result = this;
-			Result.Copy(a0);
+			// Copy casts a0 to HOLA_MUNDO before copy runs. A0 of another type therefore throws
+			// there.
+			this.Copy(a0);
 		}
 
 		public bool ____is_equal(object a0)
 		{
 			// Same routing as ____copy: IsEqual casts a0 to HOLA_MUNDO and then calls is_equal.
-			global::EiffelSoftware.Library.Base.Kernel.Any Result = this;
-			return Result.IsEqual(a0);
+			return this.IsEqual(a0);
 		}
 
 		public override bool Equals(object a0)
 		{
-			global::root_cluster.Impl.HOLA_MUNDO Current = this;
 			// The as operator yields null instead of throwing, and the is test below rejects null.
 			// Equals therefore returns false for null or for any object not implementing
 			// HOLA_MUNDO, and never fails on the argument's type.
 			global::root_cluster.HOLA_MUNDO o = a0 as global::root_cluster.HOLA_MUNDO;
 			bool Result;
 			if(a0 is global::root_cluster.HOLA_MUNDO) {
-				Result = Current.IsEqual(o);
+				Result = this.IsEqual(o);
 			}
 			else {
 				Result = false;
