@@ -16,9 +16,9 @@ namespace root_cluster.Impl
 		[global::System.Diagnostics.DebuggerHidden]
 		public virtual void make()
 		{
-			// All work of the creation routine is done by the static routine d, which takes this
-			// as Current.
-			d(this);
+			// All work of the creation routine is done by the static routine print_greeting, which
+			// takes this as Current.
+			print_greeting(this);
 		}
 
 		/// <summary>
@@ -247,16 +247,16 @@ namespace root_cluster.Impl
 
 		#region Command
 		/// <summary>
-		/// Routine `d'
+		/// Routine `print_greeting'
 		/// </summary>
 		/// <param name="Current">Reference on which the routine is to be applied</param>
 		[global::System.CLSCompliant(false)]
-		public static void d([global::System.Runtime.InteropServices.InAttribute] global::root_cluster.HOLA_MUNDO Current)
+		public static void print_greeting([global::System.Runtime.InteropServices.InAttribute] global::root_cluster.HOLA_MUNDO Current)
 		{
 			// Saves the supplier precondition state, keyed on the runtime type of Current rather
 			// than the interface type. The returned flag is handed back to the restore call at the
 			// end of this routine.
-			bool Result = global::EiffelSoftware.Runtime.ISE_RUNTIME.save_supplier_precondition(Current.GetType());
+			bool saved_supplier_precondition = global::EiffelSoftware.Runtime.ISE_RUNTIME.save_supplier_precondition(Current.GetType());
 			// The greeting is a new String_8 built from a CIL string literal. The literal ends
 			// with a space and then a newline.
 			global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8 greeting = new global::EiffelSoftware.Library.Base.Kernel.String.Impl.String_8();
@@ -265,7 +265,7 @@ namespace root_cluster.Impl
 			Current.Print(greeting);
 			// Restores the flag saved above as the last step, so the print call runs entirely
 			// between the save and the restore.
-			global::EiffelSoftware.Runtime.ISE_RUNTIME.restore_supplier_precondition(Result);
+			global::EiffelSoftware.Runtime.ISE_RUNTIME.restore_supplier_precondition(saved_supplier_precondition);
 		}
 
 		/// <summary>
@@ -393,27 +393,27 @@ namespace root_cluster.Impl
 			return this.MemberwiseClone();
 		}
 
-		public void ____copy(object a0)
+		public void ____copy(object other)
 		{
-			// Copy casts a0 to HOLA_MUNDO before copy runs. A0 of another type therefore throws
-			// there.
-			this.Copy(a0);
+			// Copy casts other to HOLA_MUNDO before copy runs. Other of another type therefore
+			// throws there.
+			this.Copy(other);
 		}
 
-		public bool ____is_equal(object a0)
+		public bool ____is_equal(object other)
 		{
-			// Same routing as ____copy: IsEqual casts a0 to HOLA_MUNDO and then calls is_equal.
-			return this.IsEqual(a0);
+			// Same routing as ____copy: IsEqual casts other to HOLA_MUNDO and then calls is_equal.
+			return this.IsEqual(other);
 		}
 
-		public override bool Equals(object a0)
+		public override bool Equals(object other)
 		{
 			// The as operator yields null instead of throwing, and the is test below rejects null.
 			// Equals therefore returns false for null or for any object not implementing
 			// HOLA_MUNDO, and never fails on the argument's type.
-			global::root_cluster.HOLA_MUNDO o = a0 as global::root_cluster.HOLA_MUNDO;
+			global::root_cluster.HOLA_MUNDO o = other as global::root_cluster.HOLA_MUNDO;
 			bool Result;
-			if(a0 is global::root_cluster.HOLA_MUNDO) {
+			if(other is global::root_cluster.HOLA_MUNDO) {
 				Result = this.IsEqual(o);
 			}
 			else {
@@ -431,16 +431,16 @@ namespace root_cluster.Impl
 
 		#region Invariant
 		public virtual void _invariant() {
-			// This class adds no invariant clauses of its own. The check in e only applies the
-			// inherited one.
-			e(this);
+			// This class adds no invariant clauses of its own. The check in check_invariant only
+			// applies the inherited one.
+			check_invariant(this);
 		}
 
 		/// <summary>
-		/// Feature `e'
+		/// Feature `check_invariant'
 		/// </summary>
 		/// <param name="Current">Object on which invariant is evaluated</param>
-		public static void e([global::System.Runtime.InteropServices.InAttribute]  global::root_cluster.HOLA_MUNDO Current) {
+		public static void check_invariant([global::System.Runtime.InteropServices.InAttribute]  global::root_cluster.HOLA_MUNDO Current) {
 			// The test is keyed on the handle of the interface type, not on Current.GetType(). The
 			// inherited invariant runs only when is_invariant_checked_for returns false.
 			if (!global::EiffelSoftware.Runtime.ISE_RUNTIME.is_invariant_checked_for(typeof(global::root_cluster.HOLA_MUNDO).TypeHandle)) {
